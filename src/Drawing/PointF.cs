@@ -1,0 +1,15 @@
+namespace Eto.Drawing
+{
+	public struct PointF
+	{
+		public PointF (float x, float y)
+		{
+			X = x;
+			Y = y;
+		}
+
+		public float X { get; }
+
+		public float Y { get; }
+	}
+}
